@@ -10,4 +10,10 @@ public class ConsolerunTests
 
         Assert.Equal("one two\n", output);
     }
+
+    [Fact]
+    public void RunCmdRunsCommandsInOrder()
+    {
+        Assert.Equal("one\ntwo\n", Consolerun.RunCmd("echo one", "echo two"));
+    }
 }
