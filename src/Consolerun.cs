@@ -21,6 +21,8 @@ namespace MP3_to_PES2014_s_playlist_by_mivatro
 
             using (Process process = Process.Start(processStartInfo))
             {
+                // Close input, so a program that reads it gets end of input instead of waiting forever.
+                process.StandardInput.Close();
                 // Lấy kết quả trả về 
                 StreamReader reader = process.StandardOutput;
                 // Blocks until the program closes its output, normally when it exits. Standard

@@ -6,7 +6,7 @@ public class ConsolerunTests
     [Fact]
     public void RunReturnsStandardOutputOnly()
     {
-        string output = Consolerun.Run("sh", "-c \"echo $0 $1; echo err >&2\" one two");
+        string output = Consolerun.Run("sh", "-c \"read x; echo $0 $1; echo err >&2\" one two");
 
         Assert.Equal("one two\n", output);
     }
